@@ -17,6 +17,7 @@ public class PluginTests
     Assert.Equal("Loading Hammer\n", output.ToString());
     SceneLoader.ActiveSceneName = "Part1_Cabin";
     plugin.SendMessage("Update");
+    plugin.SendMessage("Update");
     Assert.Equal("Loading Hammer\nscene part1\nitem created: Hammer\n", output.ToString());
   }
 }

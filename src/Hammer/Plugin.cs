@@ -21,15 +21,18 @@ public class Plugin : BaseUnityPlugin
     /// </summary>
     internal new static ManualLogSource Log;
 
+    private bool wasInCabin;
+
     private void Update()
     {
-        // Runs every frame, so the log line and item creation repeat on each frame while the cabin
-        // scene stays active.
-        if (SceneLoader.ActiveSceneName == "Part1_Cabin")
+        // Runs every frame; the log line and item creation happen once each time the cabin scene
+        // becomes active.
+        if (SceneLoader.ActiveSceneName == "Part1_Cabin" && !wasInCabin)
         {
             Log.LogInfo("scene part1");
             Singleton<ConsumableItemSlot>.Instance.CreateItem(PluginName, true);
         }
+        wasInCabin = SceneLoader.ActiveSceneName == "Part1_Cabin";
     }
     
     private async void Awake()
