@@ -19,7 +19,7 @@ public class Plugin : BaseUnityPlugin
     /// <summary>
     /// Set in Awake, which Unity runs before Update first logs through it.
     /// </summary>
-    internal new static ManualLogSource Log;
+    internal static ManualLogSource Log;
 
     private bool wasInCabin;
 
